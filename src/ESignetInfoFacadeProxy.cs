@@ -1,0 +1,37 @@
+using System.Data;
+using NG.UP.Kernel.Client;
+namespace DORTATIA.BusinessFacade.EnterpriseSignet
+{
+    public class ESignetInfoFacadeProxy
+    {
+        public ESignetInfoFacadeProxy()
+        {
+        }
+        public System.Data.DataTable GetESList(string WhereSql)
+        {
+            KernelProxyClient proxy = new KernelProxyClient();
+            object[] results = proxy.Invoke("DORTATIA.BusinessFacade.EnterpriseSignet.ESignetInfoFacade.GetESList", new object[] {WhereSql }, new int[1]);
+            return ((System.Data.DataTable)(results[0]));
+        }
+        public int InsertESList(System.Data.DataTable Dt, string AttachmentCode, ref string RetCcode)
+        {
+            KernelProxyClient proxy = new KernelProxyClient();
+            object[] results = proxy.Invoke("DORTATIA.BusinessFacade.EnterpriseSignet.ESignetInfoFacade.InsertESList", new object[] {Dt,AttachmentCode,RetCcode }, new int[1]);
+            RetCcode = ((string)(results[1]));
+            return ((int)(results[0]));
+        }
+        public int UpdateESList(System.Data.DataTable Dt)
+        {
+            KernelProxyClient proxy = new KernelProxyClient();
+            object[] results = proxy.Invoke("DORTATIA.BusinessFacade.EnterpriseSignet.ESignetInfoFacade.UpdateESList", new object[] {Dt }, new int[1]);
+            return ((int)(results[0]));
+        }
+        public int DeleteESList(string ccode, ref string Message)
+        {
+            KernelProxyClient proxy = new KernelProxyClient();
+            object[] results = proxy.Invoke("DORTATIA.BusinessFacade.EnterpriseSignet.ESignetInfoFacade.DeleteESList", new object[] {ccode,Message }, new int[1]);
+            Message = ((string)(results[1]));
+            return ((int)(results[0]));
+        }
+    }
+}
