@@ -12,7 +12,7 @@ namespace NG.UP.Kernel.Client
             Type type = Type.GetType(name.Remove(dot));
             MethodInfo method = type.GetMethod(name.Substring(dot + 1));
             object result = method.Invoke(Activator.CreateInstance(type), args);
-            return args.Where((arg, index) => method.GetParameters()[index].ParameterType.IsByRef).Prepend(result).ToArray();
+            return args.Where((object arg, int index) => method.GetParameters()[index].ParameterType.IsByRef).Prepend(result).ToArray();
         }
     }
 }
